@@ -11,9 +11,9 @@ namespace Stubs
         /// <summary>
         /// Recognizes text as one stream: SoundStart, PhraseStart, after each word a Hypothesis of
         /// the text up to the word's end, at that position, then the Recognition of the whole text
-        /// and SoundEnd, then EndStream, all at the text's length. Returns the stream's number.
+        /// and SoundEnd, then EndStream, all at the text's length.
         /// </summary>
-        public int EmulateRecognition(string text)
+        public void EmulateRecognition(string text)
         {
             int stream = this.NextStreamNumber();
             this.Raise(sink => sink.SoundStart(stream, 0));
@@ -28,7 +28,6 @@ namespace Stubs
             this.Raise(sink => sink.Recognition(stream, text.Length, default(SpeechRecognitionType), result));
             this.Raise(sink => sink.SoundEnd(stream, text.Length));
             this.Raise(sink => sink.EndStream(stream, text.Length, false));
-            return stream;
         }
     }
 

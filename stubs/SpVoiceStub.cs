@@ -17,9 +17,9 @@ namespace Stubs
         /// <summary>
         /// Speaks text as one stream: StartStream, then for each sentence a Sentence and for each
         /// of its words a Word, then EndStream at the text's length. A stream position is the
-        /// character position it stands at. Returns the stream's number.
+        /// character position it stands at.
         /// </summary>
-        public int Speak(string text)
+        public void Speak(string text)
         {
             int stream = this.NextStreamNumber();
             this.Raise(sink => sink.StartStream(stream, 0));
@@ -33,7 +33,6 @@ namespace Stubs
                 }
             }
             this.Raise(sink => sink.EndStream(stream, text.Length));
-            return stream;
         }
     }
 }
