@@ -6,44 +6,65 @@ namespace SpeechLib
     /// <summary>
     /// The recognition context's event interface. The context calls these methods on every sink
     /// advised on its connection point for this id; _ISpeechRecoContextEvents_SinkHelper is the sink.
+    /// It is a dispatch interface: the context calls each method through IDispatch by the speech API's
+    /// dispatch id for its event, which the method's DispId gives.
     /// </summary>
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("7B8FCB42-0E9D-4F00-A048-7B04D6179D3D")]
     public interface _ISpeechRecoContextEvents
     {
+        [DispId(1)]
         void StartStream(int streamNumber, object streamPosition);
 
+        [DispId(2)]
         void EndStream(int streamNumber, object streamPosition, bool streamReleased);
 
+        [DispId(3)]
         void Bookmark(int streamNumber, object streamPosition, object bookmarkId, SpeechBookmarkOptions options);
 
+        [DispId(4)]
         void SoundStart(int streamNumber, object streamPosition);
 
+        [DispId(5)]
         void SoundEnd(int streamNumber, object streamPosition);
 
+        [DispId(6)]
         void PhraseStart(int streamNumber, object streamPosition);
 
+        [DispId(7)]
         void Recognition(int streamNumber, object streamPosition, SpeechRecognitionType recognitionType, ISpeechRecoResult result);
 
+        [DispId(8)]
         void Hypothesis(int streamNumber, object streamPosition, ISpeechRecoResult result);
 
+        [DispId(9)]
         void PropertyNumberChange(int streamNumber, object streamPosition, string propertyName, int newNumberValue);
 
+        [DispId(10)]
         void PropertyStringChange(int streamNumber, object streamPosition, string propertyName, string newStringValue);
 
+        [DispId(11)]
         void FalseRecognition(int streamNumber, object streamPosition, ISpeechRecoResult result);
 
+        [DispId(12)]
         void Interference(int streamNumber, object streamPosition, SpeechInterference interference);
 
+        [DispId(13)]
         void RequestUI(int streamNumber, object streamPosition, string uiType);
 
+        [DispId(14)]
         void RecognizerStateChange(int streamNumber, object streamPosition, SpeechRecognizerState newState);
 
+        [DispId(15)]
         void Adaptation(int streamNumber, object streamPosition);
 
+        [DispId(16)]
         void RecognitionForOtherContext(int streamNumber, object streamPosition);
 
+        [DispId(17)]
         void AudioLevel(int streamNumber, object streamPosition, int audioLevel);
 
+        [DispId(18)]
         void EnginePrivate(int streamNumber, object streamPosition, object engineData);
     }
 

@@ -6,28 +6,41 @@ namespace SpeechLib
     /// <summary>
     /// The voice's event interface. The voice calls these methods on every sink advised on its
     /// connection point for this id; _ISpeechVoiceEvents_SinkHelper is the sink.
+    /// It is a dispatch interface: the voice calls each method through IDispatch by the speech API's
+    /// dispatch id for its event, which the method's DispId gives.
     /// </summary>
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("A372ACD1-3BEF-4BBD-8FFB-CB3E2B416AF8")]
     public interface _ISpeechVoiceEvents
     {
+        [DispId(1)]
         void StartStream(int streamNumber, object streamPosition);
 
+        [DispId(2)]
         void EndStream(int streamNumber, object streamPosition);
 
+        [DispId(3)]
         void VoiceChange(int streamNumber, object streamPosition, SpObjectToken voiceObjectToken);
 
+        [DispId(4)]
         void Bookmark(int streamNumber, object streamPosition, string bookmark, int bookmarkId);
 
+        [DispId(5)]
         void Word(int streamNumber, object streamPosition, int characterPosition, int length);
 
+        [DispId(7)]
         void Sentence(int streamNumber, object streamPosition, int characterPosition, int length);
 
+        [DispId(6)]
         void Phoneme(int streamNumber, object streamPosition, int duration, short nextPhoneId, SpeechVisemeFeature feature, short currentPhoneId);
 
+        [DispId(8)]
         void Viseme(int streamNumber, object streamPosition, int duration, SpeechVisemeType nextVisemeId, SpeechVisemeFeature feature, SpeechVisemeType currentVisemeId);
 
+        [DispId(9)]
         void AudioLevel(int streamNumber, object streamPosition, int audioLevel);
 
+        [DispId(10)]
         void EnginePrivate(int streamNumber, int streamPosition, object engineData);
     }
 
