@@ -3,8 +3,8 @@ namespace SpeechLib {
     /// <summary>
     /// Provides methods and properties for alternative phrases returned from the speech recognition engine.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(512)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((System.Int16)(1)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FRestricted)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [System.Runtime.InteropServices.GuidAttribute("8FCEBC98-4E49-4067-9C6C-D86A0E092E3D")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISpPhraseAlt : ISpPhrase {
@@ -68,8 +68,8 @@ namespace SpeechLib {
     /// <summary>
     /// Provides access to named numeric properties.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(512)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((System.Int16)(1)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FRestricted)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [System.Runtime.InteropServices.GuidAttribute("5B4FB971-B115-4DE1-AD97-E482E3BF6EE4")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISpProperties {
@@ -96,8 +96,8 @@ namespace SpeechLib {
     /// <summary>
     /// Provides access to speech recognition categories.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(512)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((System.Int16)(1)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FRestricted)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [System.Runtime.InteropServices.GuidAttribute("DA0CD0F9-14A2-4F09-8C2A-85CC48979345")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISpRecoCategory {
@@ -113,8 +113,8 @@ namespace SpeechLib {
     /// Provides access to a recognition context object. 
     /// Applications can use this object to adapt speech recognition to a speaker or environment.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(512)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((System.Int16)(1)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FRestricted)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [System.Runtime.InteropServices.GuidAttribute("F740A62F-7C15-489E-8234-940A33D9272D")]
     [System.Runtime.InteropServices.ComConversionLossAttribute()]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -327,8 +327,8 @@ namespace SpeechLib {
     /// Provides access to a recognition context object. 
     /// This object extends the functionality of the ISpRecoContext interface.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(512)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((System.Int16)(1)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FRestricted)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [System.Runtime.InteropServices.GuidAttribute("BEAD311C-52FF-437F-9464-6B21054CA73D")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISpRecoContext2 {
@@ -362,8 +362,8 @@ namespace SpeechLib {
     /// This object can be a context-free grammar (CFG), a textual grammar, or a proprietary grammar 
     /// depending on how it was loaded 
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(512)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((System.Int16)(1)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FRestricted)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [System.Runtime.InteropServices.GuidAttribute("2177DB29-7F45-47D0-8554-067E91C80502")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISpRecoGrammar : ISpGrammarBuilder {
@@ -560,8 +560,8 @@ namespace SpeechLib {
     /// <summary>
     /// Provides extended methods for working with a recognition grammar.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(512)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((System.Int16)(1)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FRestricted)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [System.Runtime.InteropServices.GuidAttribute("4B37BC9E-9ED6-44A3-93D3-18F022B79EC3")]
     [System.Runtime.InteropServices.ComConversionLossAttribute()]
     [System.Runtime.InteropServices.ComImportAttribute()]

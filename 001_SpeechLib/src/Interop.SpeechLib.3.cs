@@ -3,14 +3,14 @@ namespace SpeechLib {
     
     /// <summary>
     /// COM class for the in-memory stream. ComImport means the runtime creates the native object
-    /// when this class is constructed, and each extern member forwards to it. TypeLibType 2 is
-    /// FCanCreate, and ClassInterface 0 is None, so no class interface is generated. Callers reach
-    /// the members through the interfaces listed after the colon.
+    /// when this class is constructed, and each extern member forwards to it. With ClassInterface
+    /// None no class interface is generated. Callers reach the members through the interfaces
+    /// listed after the colon.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("5FB7EF7D-DFF4-468A-B6B7-2FCBD188F994")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class SpMemoryStreamClass : SpeechLib.ISpeechMemoryStream, SpeechLib.SpMemoryStream, SpeechLib.ISpStream {
         
         /// <summary>
@@ -89,13 +89,13 @@ namespace SpeechLib {
     }
     
     /// <summary>
-    /// COM class for the notification relay. TypeLibType 0x0212 combines FCanCreate, FHidden and
-    /// FRestricted, so it is creatable but hidden from automation browsers.
+    /// COM class for the notification relay. It is creatable but hidden from automation
+    /// browsers.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("E2AE5372-5D40-11D2-960E-00C04F8EE628")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(0x0212)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FRestricted)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class SpNotifyTranslatorClass : SpeechLib.ISpNotifyTranslator, SpeechLib.SpNotifyTranslator {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -151,8 +151,8 @@ namespace SpeechLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("455F24E9-7396-4A16-9715-7C0FDBE3EFE3")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(0x0212)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FRestricted)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class SpNullPhoneConverterClass : SpeechLib.ISpPhoneConverter, SpeechLib.SpNullPhoneConverter {
         
         /// <summary>
@@ -178,8 +178,8 @@ namespace SpeechLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("A910187F-0C7A-45AC-92CC-59EDAFB77B53")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class SpObjectTokenCategoryClass : SpeechLib.ISpeechObjectTokenCategory, SpeechLib.SpObjectTokenCategory, SpeechLib.ISpObjectTokenCategory {
         
         [System.Runtime.InteropServices.DispId(3)]
@@ -187,7 +187,7 @@ namespace SpeechLib {
         public virtual extern void SetId([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Id, [System.Runtime.InteropServices.In()] bool CreateIfNotExist = false) ;
 
         [System.Runtime.InteropServices.DispId(4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(0x0040)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern SpeechLib.ISpeechDataKey GetDataKey([System.Runtime.InteropServices.In()] SpeechLib.SpeechDataKeyLocation Location = SpeechLib.SpeechDataKeyLocation.SDKLDefaultLocation) ;
