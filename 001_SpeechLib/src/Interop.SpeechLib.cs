@@ -161,14 +161,12 @@ namespace SpeechLib {
             // find the connection point
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
             // This id is passed to FindConnectionPoint and must identify the interface the sink
-            // helper implements, or Advise would reject the helper. The Guid constructor requires
-            // exactly 16 bytes.
-            System.Guid tmpguid = new System.Guid(new byte[] {209, 172, 114, 163, 239, 59, 189, 75, 143, 251, 203, 62, 43, 65, 106, 248});
+            // helper implements, or Advise would reject the helper.
+            System.Guid tmpguid = typeof(_ISpeechVoiceEvents).GUID;
             // This throws if the container does not expose the requested connection point, leaving
             // m_ConnectionPoint null so the next add retries Init.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpguid, out pConnectionPoint);
-            // The cast matches the out parameter's declared type, so it never fails here.
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
+            this.m_ConnectionPoint = pConnectionPoint;
             // create the list the hold the helper objects
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -186,19 +184,19 @@ namespace SpeechLib {
                     // released the connection point. It also creates a fresh helper list.
                     this.Init();
                 }
-                _ISpeechVoiceEvents_SinkHelper m_SinkHelper = new _ISpeechVoiceEvents_SinkHelper();
+                _ISpeechVoiceEvents_SinkHelper helper = new _ISpeechVoiceEvents_SinkHelper();
                 int cookie = 0;
                 // If Advise throws, the helper is never added to the list, so removes cannot find
                 // a connection that was never made.
-                this.m_ConnectionPoint.Advise(m_SinkHelper, out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 // The cookie is stored before the helper is listed so a later remove can always
                 // Unadvise it.
-                m_SinkHelper.m_dwCookie = cookie;
+                helper.m_dwCookie = cookie;
                 // The delegate is set after Advise. An event raised in between reaches the helper
                 // while the delegate is still null and is ignored.
-                m_SinkHelper.m_StartStreamDelegate = value;
+                helper.m_StartStreamDelegate = value;
                 // add the sink helper to the list of sink helpers
-                m_aEventSinkHelpers.Add(m_SinkHelper);
+                m_aEventSinkHelpers.Add(helper);
             }
         }
         
@@ -261,14 +259,14 @@ namespace SpeechLib {
                     // remove released them.
                     this.Init();
                 }
-                _ISpeechVoiceEvents_SinkHelper m_SinkHelper = new _ISpeechVoiceEvents_SinkHelper();
+                _ISpeechVoiceEvents_SinkHelper helper = new _ISpeechVoiceEvents_SinkHelper();
                 int cookie = 0;
                 // The helper is listed only after Advise succeeds.
-                this.m_ConnectionPoint.Advise(m_SinkHelper, out cookie);
-                m_SinkHelper.m_dwCookie = cookie;
-                m_SinkHelper.m_EndStreamDelegate = value;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_EndStreamDelegate = value;
                 // add the sink helper to the list of sink helpers
-                m_aEventSinkHelpers.Add(m_SinkHelper);
+                m_aEventSinkHelpers.Add(helper);
             }
         }
         
@@ -319,13 +317,13 @@ namespace SpeechLib {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                _ISpeechVoiceEvents_SinkHelper m_SinkHelper = new _ISpeechVoiceEvents_SinkHelper();
+                _ISpeechVoiceEvents_SinkHelper helper = new _ISpeechVoiceEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(m_SinkHelper, out cookie);
-                m_SinkHelper.m_dwCookie = cookie;
-                m_SinkHelper.m_VoiceChangeDelegate = value;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_VoiceChangeDelegate = value;
                 // add the sink helper to the list of sink helpers
-                m_aEventSinkHelpers.Add(m_SinkHelper);
+                m_aEventSinkHelpers.Add(helper);
             }
         }
         
@@ -373,13 +371,13 @@ namespace SpeechLib {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                _ISpeechVoiceEvents_SinkHelper m_SinkHelper = new _ISpeechVoiceEvents_SinkHelper();
+                _ISpeechVoiceEvents_SinkHelper helper = new _ISpeechVoiceEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(m_SinkHelper, out cookie);
-                m_SinkHelper.m_dwCookie = cookie;
-                m_SinkHelper.m_BookmarkDelegate = value;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_BookmarkDelegate = value;
                 // add the sink helper to the list of sink helpers
-                m_aEventSinkHelpers.Add(m_SinkHelper);
+                m_aEventSinkHelpers.Add(helper);
             }
         }
         
@@ -427,13 +425,13 @@ namespace SpeechLib {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                _ISpeechVoiceEvents_SinkHelper m_SinkHelper = new _ISpeechVoiceEvents_SinkHelper();
+                _ISpeechVoiceEvents_SinkHelper helper = new _ISpeechVoiceEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(m_SinkHelper, out cookie);
-                m_SinkHelper.m_dwCookie = cookie;
-                m_SinkHelper.m_WordDelegate = value;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_WordDelegate = value;
                 // add the sink helper to the list of sink helpers
-                m_aEventSinkHelpers.Add(m_SinkHelper);
+                m_aEventSinkHelpers.Add(helper);
             }
         }
         
@@ -481,13 +479,13 @@ namespace SpeechLib {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                _ISpeechVoiceEvents_SinkHelper m_SinkHelper = new _ISpeechVoiceEvents_SinkHelper();
+                _ISpeechVoiceEvents_SinkHelper helper = new _ISpeechVoiceEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(m_SinkHelper, out cookie);
-                m_SinkHelper.m_dwCookie = cookie;
-                m_SinkHelper.m_SentenceDelegate = value;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_SentenceDelegate = value;
                 // add the sink helper to the list of sink helpers
-                m_aEventSinkHelpers.Add(m_SinkHelper);
+                m_aEventSinkHelpers.Add(helper);
             }
         }
         
@@ -535,13 +533,13 @@ namespace SpeechLib {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                _ISpeechVoiceEvents_SinkHelper m_SinkHelper = new _ISpeechVoiceEvents_SinkHelper();
+                _ISpeechVoiceEvents_SinkHelper helper = new _ISpeechVoiceEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(m_SinkHelper, out cookie);
-                m_SinkHelper.m_dwCookie = cookie;
-                m_SinkHelper.m_PhonemeDelegate = value;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_PhonemeDelegate = value;
                 // add the sink helper to the list of sink helpers
-                m_aEventSinkHelpers.Add(m_SinkHelper);
+                m_aEventSinkHelpers.Add(helper);
             }
         }
         
@@ -588,13 +586,13 @@ namespace SpeechLib {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                _ISpeechVoiceEvents_SinkHelper m_SinkHelper = new _ISpeechVoiceEvents_SinkHelper();
+                _ISpeechVoiceEvents_SinkHelper helper = new _ISpeechVoiceEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(m_SinkHelper, out cookie);
-                m_SinkHelper.m_dwCookie = cookie;
-                m_SinkHelper.m_VisemeDelegate = value;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_VisemeDelegate = value;
                 // add the sink helper to the list of sink helpers
-                m_aEventSinkHelpers.Add(m_SinkHelper);
+                m_aEventSinkHelpers.Add(helper);
             }
         }
         
@@ -641,13 +639,13 @@ namespace SpeechLib {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                _ISpeechVoiceEvents_SinkHelper m_SinkHelper = new _ISpeechVoiceEvents_SinkHelper();
+                _ISpeechVoiceEvents_SinkHelper helper = new _ISpeechVoiceEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(m_SinkHelper, out cookie);
-                m_SinkHelper.m_dwCookie = cookie;
-                m_SinkHelper.m_AudioLevelDelegate = value;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_AudioLevelDelegate = value;
                 // add the sink helper to the list of sink helpers
-                m_aEventSinkHelpers.Add(m_SinkHelper);
+                m_aEventSinkHelpers.Add(helper);
             }
         }
         
@@ -694,13 +692,13 @@ namespace SpeechLib {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                _ISpeechVoiceEvents_SinkHelper m_SinkHelper = new _ISpeechVoiceEvents_SinkHelper();
+                _ISpeechVoiceEvents_SinkHelper helper = new _ISpeechVoiceEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(m_SinkHelper, out cookie);
-                m_SinkHelper.m_dwCookie = cookie;
-                m_SinkHelper.m_EnginePrivateDelegate = value;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_EnginePrivateDelegate = value;
                 // add the sink helper to the list of sink helpers
-                m_aEventSinkHelpers.Add(m_SinkHelper);
+                m_aEventSinkHelpers.Add(helper);
             }
         }
         

@@ -30,29 +30,12 @@ namespace SpeechLib
         /// </summary>
         private void Init()
         {
-            IConnectionPoint ppCP = null;
-            Guid gUID = new Guid(new byte[] {
-                0x42,
-                0xcb,
-                0x8f,
-                0x7b,
-                0x9d,
-                14,
-                0,
-                0x4f,
-                160,
-                0x48,
-                0x7b,
-                4,
-                214,
-                0x17,
-                0x9d,
-                0x3d
-            });
+            IConnectionPoint pConnectionPoint = null;
+            Guid tmpguid = typeof(_ISpeechRecoContextEvents).GUID;
             // FindConnectionPoint throws when the container has no point for this interface id. In
             // that case both fields stay null and the next add tries again.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref gUID, out ppCP);
-            this.m_ConnectionPoint = ppCP;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpguid, out pConnectionPoint);
+            this.m_ConnectionPoint = pConnectionPoint;
             // The list is created only after the lookup succeeds, which keeps the two fields null
             // or non-null together.
             this.m_aEventSinkHelpers = new ArrayList();
@@ -61,7 +44,7 @@ namespace SpeechLib
         public void add_StartStream(_ISpeechRecoContextEvents_StartStreamEventHandler eventHandler)
         {
             _ISpeechRecoContextEvents_SinkHelper helper;
-            int num;
+            int cookie;
             // Every add and remove locks on this instance. Lookup, Advise, list changes and
             // release therefore never interleave across threads.
             lock (this)
@@ -73,18 +56,18 @@ namespace SpeechLib
                     this.Init();
                 }
                 helper = new _ISpeechRecoContextEvents_SinkHelper();
-                num = 0;
+                cookie = 0;
                 // Each handler gets its own sink helper and its own Advise call, so there is one
                 // connection to the source per handler. If Advise throws, the helper is never
                 // added to the list, and no cookie exists to undo.
-                this.m_ConnectionPoint.Advise((object) helper, out num);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 // The cookie from Advise is the only way to drop this one connection later.
                 // Unadvise in the remove methods gets it back from this field.
-                helper.m_dwCookie = num;
+                helper.m_dwCookie = cookie;
                 // The helper carries only this one delegate. Its other event slots stay null,
                 // which is what lets each remove method tell its own helpers apart.
                 helper.m_StartStreamDelegate = eventHandler;
-                this.m_aEventSinkHelpers.Add((object) helper);
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -143,7 +126,7 @@ namespace SpeechLib
         public void add_EndStream(_ISpeechRecoContextEvents_EndStreamEventHandler eventHandler)
         {
             _ISpeechRecoContextEvents_SinkHelper helper;
-            int num;
+            int cookie;
             lock (this)
             {
                 if (this.m_ConnectionPoint == null)
@@ -151,11 +134,11 @@ namespace SpeechLib
                     this.Init();
                 }
                 helper = new _ISpeechRecoContextEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise((object) helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_EndStreamDelegate = eventHandler;
-                this.m_aEventSinkHelpers.Add((object) helper);
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -197,7 +180,7 @@ namespace SpeechLib
         public void add_Bookmark(_ISpeechRecoContextEvents_BookmarkEventHandler eventHandler)
         {
             _ISpeechRecoContextEvents_SinkHelper helper;
-            int num;
+            int cookie;
             lock (this)
             {
                 if (this.m_ConnectionPoint == null)
@@ -205,11 +188,11 @@ namespace SpeechLib
                     this.Init();
                 }
                 helper = new _ISpeechRecoContextEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise((object) helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_BookmarkDelegate = eventHandler;
-                this.m_aEventSinkHelpers.Add((object) helper);
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -251,7 +234,7 @@ namespace SpeechLib
         public void add_SoundStart(_ISpeechRecoContextEvents_SoundStartEventHandler eventHandler)
         {
             _ISpeechRecoContextEvents_SinkHelper helper;
-            int num;
+            int cookie;
             lock (this)
             {
                 if (this.m_ConnectionPoint == null)
@@ -259,11 +242,11 @@ namespace SpeechLib
                     this.Init();
                 }
                 helper = new _ISpeechRecoContextEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise((object) helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_SoundStartDelegate = eventHandler;
-                this.m_aEventSinkHelpers.Add((object) helper);
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -305,7 +288,7 @@ namespace SpeechLib
         public void add_SoundEnd(_ISpeechRecoContextEvents_SoundEndEventHandler eventHandler)
         {
             _ISpeechRecoContextEvents_SinkHelper helper;
-            int num;
+            int cookie;
             lock (this)
             {
                 if (this.m_ConnectionPoint == null)
@@ -313,11 +296,11 @@ namespace SpeechLib
                     this.Init();
                 }
                 helper = new _ISpeechRecoContextEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise((object) helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_SoundEndDelegate = eventHandler;
-                this.m_aEventSinkHelpers.Add((object) helper);
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -359,7 +342,7 @@ namespace SpeechLib
         public void add_PhraseStart(_ISpeechRecoContextEvents_PhraseStartEventHandler eventHandler)
         {
             _ISpeechRecoContextEvents_SinkHelper helper;
-            int num;
+            int cookie;
             lock (this)
             {
                 if (this.m_ConnectionPoint == null)
@@ -367,11 +350,11 @@ namespace SpeechLib
                     this.Init();
                 }
                 helper = new _ISpeechRecoContextEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise((object) helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_PhraseStartDelegate = eventHandler;
-                this.m_aEventSinkHelpers.Add((object) helper);
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -413,7 +396,7 @@ namespace SpeechLib
         public void add_Recognition(_ISpeechRecoContextEvents_RecognitionEventHandler eventHandler)
         {
             _ISpeechRecoContextEvents_SinkHelper helper;
-            int num;
+            int cookie;
             lock (this)
             {
                 if (this.m_ConnectionPoint == null)
@@ -421,11 +404,11 @@ namespace SpeechLib
                     this.Init();
                 }
                 helper = new _ISpeechRecoContextEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise((object) helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_RecognitionDelegate = eventHandler;
-                this.m_aEventSinkHelpers.Add((object) helper);
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -468,7 +451,7 @@ namespace SpeechLib
         public void add_Hypothesis(_ISpeechRecoContextEvents_HypothesisEventHandler eventHandler)
         {
             _ISpeechRecoContextEvents_SinkHelper helper;
-            int num;
+            int cookie;
             lock (this)
             {
                 if (this.m_ConnectionPoint == null)
@@ -476,11 +459,11 @@ namespace SpeechLib
                     this.Init();
                 }
                 helper = new _ISpeechRecoContextEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise((object) helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_HypothesisDelegate = eventHandler;
-                this.m_aEventSinkHelpers.Add((object) helper);
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -522,7 +505,7 @@ namespace SpeechLib
         public void add_PropertyNumberChange(_ISpeechRecoContextEvents_PropertyNumberChangeEventHandler eventHandler)
         {
             _ISpeechRecoContextEvents_SinkHelper helper;
-            int num;
+            int cookie;
             lock (this)
             {
                 if (this.m_ConnectionPoint == null)
@@ -530,11 +513,11 @@ namespace SpeechLib
                     this.Init();
                 }
                 helper = new _ISpeechRecoContextEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise((object) helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_PropertyNumberChangeDelegate = eventHandler;
-                this.m_aEventSinkHelpers.Add((object) helper);
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -577,7 +560,7 @@ namespace SpeechLib
         public void add_PropertyStringChange(_ISpeechRecoContextEvents_PropertyStringChangeEventHandler eventHandler)
         {
             _ISpeechRecoContextEvents_SinkHelper helper;
-            int num;
+            int cookie;
             lock (this)
             {
                 if (this.m_ConnectionPoint == null)
@@ -585,11 +568,11 @@ namespace SpeechLib
                     this.Init();
                 }
                 helper = new _ISpeechRecoContextEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise((object) helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_PropertyStringChangeDelegate = eventHandler;
-                this.m_aEventSinkHelpers.Add((object) helper);
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -632,7 +615,7 @@ namespace SpeechLib
         public void add_FalseRecognition(_ISpeechRecoContextEvents_FalseRecognitionEventHandler eventHandler)
         {
             _ISpeechRecoContextEvents_SinkHelper helper;
-            int num;
+            int cookie;
             lock (this)
             {
                 if (this.m_ConnectionPoint == null)
@@ -640,11 +623,11 @@ namespace SpeechLib
                     this.Init();
                 }
                 helper = new _ISpeechRecoContextEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise((object) helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_FalseRecognitionDelegate = eventHandler;
-                this.m_aEventSinkHelpers.Add((object) helper);
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -687,7 +670,7 @@ namespace SpeechLib
         public void add_Interference(_ISpeechRecoContextEvents_InterferenceEventHandler eventHandler)
         {
             _ISpeechRecoContextEvents_SinkHelper helper;
-            int num;
+            int cookie;
             lock (this)
             {
                 if (this.m_ConnectionPoint == null)
@@ -695,11 +678,11 @@ namespace SpeechLib
                     this.Init();
                 }
                 helper = new _ISpeechRecoContextEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise((object) helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_InterferenceDelegate = eventHandler;
-                this.m_aEventSinkHelpers.Add((object) helper);
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -741,7 +724,7 @@ namespace SpeechLib
         public void add_RequestUI(_ISpeechRecoContextEvents_RequestUIEventHandler eventHandler)
         {
             _ISpeechRecoContextEvents_SinkHelper helper;
-            int num;
+            int cookie;
             lock (this)
             {
                 if (this.m_ConnectionPoint == null)
@@ -749,11 +732,11 @@ namespace SpeechLib
                     this.Init();
                 }
                 helper = new _ISpeechRecoContextEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise((object) helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_RequestUIDelegate = eventHandler;
-                this.m_aEventSinkHelpers.Add((object) helper);
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -795,7 +778,7 @@ namespace SpeechLib
         public void add_RecognizerStateChange(_ISpeechRecoContextEvents_RecognizerStateChangeEventHandler eventHandler)
         {
             _ISpeechRecoContextEvents_SinkHelper helper;
-            int num;
+            int cookie;
             lock (this)
             {
                 if (this.m_ConnectionPoint == null)
@@ -803,11 +786,11 @@ namespace SpeechLib
                     this.Init();
                 }
                 helper = new _ISpeechRecoContextEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise((object) helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_RecognizerStateChangeDelegate = eventHandler;
-                this.m_aEventSinkHelpers.Add((object) helper);
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -850,7 +833,7 @@ namespace SpeechLib
         public void add_Adaptation(_ISpeechRecoContextEvents_AdaptationEventHandler eventHandler)
         {
             _ISpeechRecoContextEvents_SinkHelper helper;
-            int num;
+            int cookie;
             lock (this)
             {
                 if (this.m_ConnectionPoint == null)
@@ -858,11 +841,11 @@ namespace SpeechLib
                     this.Init();
                 }
                 helper = new _ISpeechRecoContextEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise((object) helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_AdaptationDelegate = eventHandler;
-                this.m_aEventSinkHelpers.Add((object) helper);
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -905,7 +888,7 @@ namespace SpeechLib
         public void add_RecognitionForOtherContext(_ISpeechRecoContextEvents_RecognitionForOtherContextEventHandler eventHandler)
         {
             _ISpeechRecoContextEvents_SinkHelper helper;
-            int num;
+            int cookie;
             lock (this)
             {
                 if (this.m_ConnectionPoint == null)
@@ -913,11 +896,11 @@ namespace SpeechLib
                     this.Init();
                 }
                 helper = new _ISpeechRecoContextEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise((object) helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_RecognitionForOtherContextDelegate = eventHandler;
-                this.m_aEventSinkHelpers.Add((object) helper);
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -960,7 +943,7 @@ namespace SpeechLib
         public void add_AudioLevel(_ISpeechRecoContextEvents_AudioLevelEventHandler eventHandler)
         {
             _ISpeechRecoContextEvents_SinkHelper helper;
-            int num;
+            int cookie;
             lock (this)
             {
                 if (this.m_ConnectionPoint == null)
@@ -968,11 +951,11 @@ namespace SpeechLib
                     this.Init();
                 }
                 helper = new _ISpeechRecoContextEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise((object) helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_AudioLevelDelegate = eventHandler;
-                this.m_aEventSinkHelpers.Add((object) helper);
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -1014,7 +997,7 @@ namespace SpeechLib
         public void add_EnginePrivate(_ISpeechRecoContextEvents_EnginePrivateEventHandler eventHandler)
         {
             _ISpeechRecoContextEvents_SinkHelper helper;
-            int num;
+            int cookie;
             lock (this)
             {
                 if (this.m_ConnectionPoint == null)
@@ -1022,11 +1005,11 @@ namespace SpeechLib
                     this.Init();
                 }
                 helper = new _ISpeechRecoContextEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise((object) helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_EnginePrivateDelegate = eventHandler;
-                this.m_aEventSinkHelpers.Add((object) helper);
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
