@@ -45,15 +45,11 @@ namespace SpeechLib {
             if ((this.m_StartStreamDelegate != null)) {
                 this.m_StartStreamDelegate(streamNumber, streamPosition);
             }
-            else {
-            }
         }
         
         public void EndStream(int streamNumber, object streamPosition) {
             if ((this.m_EndStreamDelegate != null)) {
                 this.m_EndStreamDelegate(streamNumber, streamPosition);
-            }
-            else {
             }
         }
         
@@ -61,15 +57,11 @@ namespace SpeechLib {
             if ((this.m_VoiceChangeDelegate != null)) {
                 this.m_VoiceChangeDelegate(streamNumber, streamPosition, voiceObjectToken);
             }
-            else {
-            }
         }
         
         public void Bookmark(int streamNumber, object streamPosition, string bookmark, int bookmarkId) {
             if ((this.m_BookmarkDelegate != null)) {
                 this.m_BookmarkDelegate(streamNumber, streamPosition, bookmark, bookmarkId);
-            }
-            else {
             }
         }
         
@@ -77,15 +69,11 @@ namespace SpeechLib {
             if ((this.m_WordDelegate != null)) {
                 this.m_WordDelegate(streamNumber, streamPosition, characterPosition, length);
             }
-            else {
-            }
         }
         
         public void Sentence(int streamNumber, object streamPosition, int characterPosition, int length) {
             if ((this.m_SentenceDelegate != null)) {
                 this.m_SentenceDelegate(streamNumber, streamPosition, characterPosition, length);
-            }
-            else {
             }
         }
         
@@ -93,23 +81,17 @@ namespace SpeechLib {
             if ((this.m_PhonemeDelegate != null)) {
                 this.m_PhonemeDelegate(streamNumber, streamPosition, duration, nextPhoneId, feature, currentPhoneId);
             }
-            else {
-            }
         }
         
         public void Viseme(int streamNumber, object streamPosition, int duration, SpeechVisemeType nextVisemeId, SpeechVisemeFeature feature, SpeechVisemeType currentVisemeId) {
             if ((this.m_VisemeDelegate != null)) {
                 this.m_VisemeDelegate(streamNumber, streamPosition, duration, nextVisemeId, feature, currentVisemeId);
             }
-            else {
-            }
         }
         
         public void AudioLevel(int streamNumber, object streamPosition, int audioLevel) {
             if ((this.m_AudioLevelDelegate != null)) {
                 this.m_AudioLevelDelegate(streamNumber, streamPosition, audioLevel);
-            }
-            else {
             }
         }
         
@@ -120,8 +102,6 @@ namespace SpeechLib {
         public void EnginePrivate(int streamNumber, int streamPosition, object engineData) {
             if ((this.m_EnginePrivateDelegate != null)) {
                 this.m_EnginePrivateDelegate(streamNumber, streamPosition, engineData);
-            }
-            else {
             }
         }
         
@@ -805,8 +785,6 @@ namespace SpeechLib {
             if ((this.m_StartStreamDelegate != null)) {
                 this.m_StartStreamDelegate(streamNumber, streamPosition);
             }
-            else {
-            }
         }
         
         /// <summary>
@@ -816,8 +794,6 @@ namespace SpeechLib {
         public void EndStream(int streamNumber, object streamPosition, bool streamReleased) {
             if ((this.m_EndStreamDelegate != null)) {
                 this.m_EndStreamDelegate(streamNumber, streamPosition, streamReleased);
-            }
-            else {
             }
         }
         
@@ -829,15 +805,11 @@ namespace SpeechLib {
             if ((this.m_BookmarkDelegate != null)) {
                 this.m_BookmarkDelegate(streamNumber, streamPosition, bookmarkId, options);
             }
-            else {
-            }
         }
         
         public void SoundStart(int streamNumber, object streamPosition) {
             if ((this.m_SoundStartDelegate != null)) {
                 this.m_SoundStartDelegate(streamNumber, streamPosition);
-            }
-            else {
             }
         }
         
@@ -845,15 +817,11 @@ namespace SpeechLib {
             if ((this.m_SoundEndDelegate != null)) {
                 this.m_SoundEndDelegate(streamNumber, streamPosition);
             }
-            else {
-            }
         }
         
         public void PhraseStart(int streamNumber, object streamPosition) {
             if ((this.m_PhraseStartDelegate != null)) {
                 this.m_PhraseStartDelegate(streamNumber, streamPosition);
-            }
-            else {
             }
         }
         
@@ -864,15 +832,11 @@ namespace SpeechLib {
             if ((this.m_RecognitionDelegate != null)) {
                 this.m_RecognitionDelegate(streamNumber, streamPosition, recognitionType, result);
             }
-            else {
-            }
         }
         
         public void Hypothesis(int streamNumber, object streamPosition, ISpeechRecoResult result) {
             if ((this.m_HypothesisDelegate != null)) {
                 this.m_HypothesisDelegate(streamNumber, streamPosition, result);
-            }
-            else {
             }
         }
         
@@ -880,15 +844,11 @@ namespace SpeechLib {
             if ((this.m_PropertyNumberChangeDelegate != null)) {
                 this.m_PropertyNumberChangeDelegate(streamNumber, streamPosition, propertyName, newNumberValue);
             }
-            else {
-            }
         }
         
         public void PropertyStringChange(int streamNumber, object streamPosition, string propertyName, string newStringValue) {
             if ((this.m_PropertyStringChangeDelegate != null)) {
                 this.m_PropertyStringChangeDelegate(streamNumber, streamPosition, propertyName, newStringValue);
-            }
-            else {
             }
         }
         
@@ -896,15 +856,11 @@ namespace SpeechLib {
             if ((this.m_FalseRecognitionDelegate != null)) {
                 this.m_FalseRecognitionDelegate(streamNumber, streamPosition, result);
             }
-            else {
-            }
         }
         
         public void Interference(int streamNumber, object streamPosition, SpeechInterference interference) {
             if ((this.m_InterferenceDelegate != null)) {
                 this.m_InterferenceDelegate(streamNumber, streamPosition, interference);
-            }
-            else {
             }
         }
         
@@ -912,15 +868,11 @@ namespace SpeechLib {
             if ((this.m_RequestUIDelegate != null)) {
                 this.m_RequestUIDelegate(streamNumber, streamPosition, uiType);
             }
-            else {
-            }
         }
         
         public void RecognizerStateChange(int streamNumber, object streamPosition, SpeechRecognizerState newState) {
             if ((this.m_RecognizerStateChangeDelegate != null)) {
                 this.m_RecognizerStateChangeDelegate(streamNumber, streamPosition, newState);
-            }
-            else {
             }
         }
         
@@ -928,23 +880,17 @@ namespace SpeechLib {
             if ((this.m_AdaptationDelegate != null)) {
                 this.m_AdaptationDelegate(streamNumber, streamPosition);
             }
-            else {
-            }
         }
         
         public void RecognitionForOtherContext(int streamNumber, object streamPosition) {
             if ((this.m_RecognitionForOtherContextDelegate != null)) {
                 this.m_RecognitionForOtherContextDelegate(streamNumber, streamPosition);
             }
-            else {
-            }
         }
         
         public void AudioLevel(int streamNumber, object streamPosition, int audioLevel) {
             if ((this.m_AudioLevelDelegate != null)) {
                 this.m_AudioLevelDelegate(streamNumber, streamPosition, audioLevel);
-            }
-            else {
             }
         }
         
@@ -954,8 +900,6 @@ namespace SpeechLib {
         public void EnginePrivate(int streamNumber, object streamPosition, object engineData) {
             if ((this.m_EnginePrivateDelegate != null)) {
                 this.m_EnginePrivateDelegate(streamNumber, streamPosition, engineData);
-            }
-            else {
             }
         }
         
